@@ -45,6 +45,115 @@ public class GetTagInfoResponse {
     }
 }
 
+// Class(es) for message using wrapper element(s)
+[System.ServiceModel.MessageContractAttribute(WrapperName="GetTagCloudDate", WrapperNamespace="Calnodor", IsWrapped=true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetTagCloudDateRequest {
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="Calnodor", Order=0)]
+    public System.DateTime StartDate;
+    
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="Calnodor", Order=1)]
+    public System.DateTime EndDate;
+    
+    public GetTagCloudDateRequest() {
+    }
+    
+    public GetTagCloudDateRequest(System.DateTime StartDate, System.DateTime EndDate) {
+        this.StartDate = StartDate;
+        this.EndDate = EndDate;
+    }
+}
+
+// Class(es) for message using wrapper element(s)
+[System.ServiceModel.MessageContractAttribute(WrapperName="GetTagCloudDateResponse", WrapperNamespace="Calnodor", IsWrapped=true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetTagCloudDateResponse {
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="Calnodor", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+    public TagCloud GetTagCloudDateResult;
+    
+    public GetTagCloudDateResponse() {
+    }
+    
+    public GetTagCloudDateResponse(TagCloud GetTagCloudDateResult) {
+        this.GetTagCloudDateResult = GetTagCloudDateResult;
+    }
+}
+
+// Class(es) for message using wrapper element(s)
+[System.ServiceModel.MessageContractAttribute(WrapperName="GetTagCloudName", WrapperNamespace="Calnodor", IsWrapped=true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetTagCloudNameRequest {
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="Calnodor", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+    public string Tag;
+    
+    public GetTagCloudNameRequest() {
+    }
+    
+    public GetTagCloudNameRequest(string Tag) {
+        this.Tag = Tag;
+    }
+}
+
+// Class(es) for message using wrapper element(s)
+[System.ServiceModel.MessageContractAttribute(WrapperName="GetTagCloudNameResponse", WrapperNamespace="Calnodor", IsWrapped=true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public class GetTagCloudNameResponse {
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="Calnodor", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+    public System.Data.DataSet GetTagCloudNameResult;
+    
+    public GetTagCloudNameResponse() {
+    }
+    
+    public GetTagCloudNameResponse(System.Data.DataSet GetTagCloudNameResult) {
+        this.GetTagCloudNameResult = GetTagCloudNameResult;
+    }
+}
+
+// Class(es) for message using wrapper element(s)
+[System.ServiceModel.MessageContractAttribute(WrapperName="AddTag", WrapperNamespace="Calnodor", IsWrapped=true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public class AddTagRequest {
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="Calnodor", Order=0)]
+    [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+    public string Tag;
+    
+    public AddTagRequest() {
+    }
+    
+    public AddTagRequest(string Tag) {
+        this.Tag = Tag;
+    }
+}
+
+// Class(es) for message using wrapper element(s)
+[System.ServiceModel.MessageContractAttribute(WrapperName="AddTagResponse", WrapperNamespace="Calnodor", IsWrapped=true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public class AddTagResponse {
+    [System.ServiceModel.MessageBodyMemberAttribute(Namespace="Calnodor", Order=0)]
+    public bool AddTagResult;
+    
+    public AddTagResponse() {
+    }
+    
+    public AddTagResponse(bool AddTagResult) {
+        this.AddTagResult = AddTagResult;
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.ServiceContractAttribute(Namespace="Calnodor", ConfigurationName="IKnowledgeService")]
+public interface IKnowledgeService {
+}
+
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 public class KnowledgeServiceClient : System.ServiceModel.ClientBase<IKnowledgeService>, IKnowledgeService {

@@ -212,6 +212,14 @@ namespace Calnodor
             }
         }
     }
+    
+    [System.Runtime.Serialization.DataContractAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    public enum ExceptionSource : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Argument = 0,
+    }
 }
 
 
