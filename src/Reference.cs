@@ -6,7 +6,6 @@ using System.Data;
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-[System.Xml.Serialization.XmlTypeAttribute(Namespace="Calnodor")]
 [System.Xml.Serialization.XmlRootAttribute("TagCloud", Namespace="Calnodor", IsNullable=true)]
 public partial class TagCloud : System.Data.DataSet {
 }

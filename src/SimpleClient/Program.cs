@@ -19,7 +19,7 @@ namespace SimpleClient
             
             Console.Write("Press <enter> to start the access");
             Console.ReadLine();
-            System.ServiceModel.Channels.Binding Binding = new WSHttpBinding();
+            System.ServiceModel.Channels.Binding Binding = new WSHttpBinding(SecurityMode.None);
             EndpointAddress Address = new EndpointAddress("http://localhost:8080/Calnodor");
             try {
                 Client = new TagLibraryClient(Binding, Address);
